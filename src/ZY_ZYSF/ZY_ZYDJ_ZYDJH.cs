@@ -44,10 +44,10 @@ namespace SYVEBEX.Model.ZY_ZYSF
 	    private string m_xnhjzh;                    
 	    /// <summary>
 	    /// FBRQ defaults to 1900-01-01 instead of DateTime.MinValue. Code that checks for "not set"
-	    /// has to test for this date. The text is in year-month-day form, so the parse does not
-	    /// depend on day/month order.
+	    /// has to test for this date. It is built from year, month and day, so the current
+	    /// culture's calendar does not change it.
 	    /// </summary>
-	    private DateTime m_fbrq = DateTime.Parse("1900-01-01");        
+	    private DateTime m_fbrq = new DateTime(1900, 1, 1);        
         private string m_fbdd = "";                 
         /// <summary>
         /// These strings start empty rather than null.

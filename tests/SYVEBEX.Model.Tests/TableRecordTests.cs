@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using SYVEBEX.Model.MZCFGL;
@@ -69,6 +70,18 @@ namespace SYVEBEX.Model.Tests
             Assert.Equal("N", visit.TSBR);
             Assert.Equal(1m, visit.TSBRZK);
             Assert.Equal("C", visit.ZDZT);
+
+            // The 1900-01-01 default must not move with the current culture's calendar.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            try
+            {
+                CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+                Assert.Equal(new DateTime(1900, 1, 1), new SYVEBEX.Model.ZY_ZYSF.ZY_ZYDJ_ZYDJH().FBRQ);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
     }
 }
