@@ -25,7 +25,7 @@ namespace SYVEBEX.Model.MZCFGL
         string m_lsbj;
         int m_xh;
         string m_zysyqk;
-        DateTime m_mzzhxgrq;
+        DateTime m_zhxgrq;
         public MZ_CFJLB()
         {
 
@@ -168,11 +168,9 @@ namespace SYVEBEX.Model.MZCFGL
         public DateTime ZHXGRQ
         {
 
-            // This property is backed by m_mzzhxgrq, so a search for the field name will not find
-            // ZHXGRQ.
-            set { m_mzzhxgrq = value; }
+            set { m_zhxgrq = value; }
 
-            get { return m_mzzhxgrq; }
+            get { return m_zhxgrq; }
 
         }
     }

@@ -8,7 +8,7 @@ namespace SYVEBEX.Model.MZSFGL
         public MZ_SFJSFSJL()
         { }
         #region Model
-        private string m_sfbh;
+        private string m_sfjlzbbh;
         private string m_yljgbh;
         private int m_jsfsbh;
         private decimal m_je;
@@ -18,8 +18,8 @@ namespace SYVEBEX.Model.MZSFGL
         /// </summary>
         public string SFJLZBBH
         {
-            set { m_sfbh = value; }
-            get { return m_sfbh; }
+            set { m_sfjlzbbh = value; }
+            get { return m_sfjlzbbh; }
         }
         /// <summary>
         /// 医疗机构编号

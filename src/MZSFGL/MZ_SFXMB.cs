@@ -14,7 +14,7 @@ namespace SYVEBEX.Model.MZSFGL
         private string m_yljgbh;
         private int m_sflbbh;
         private string m_YFBH;
-        private string m_ypjm;
+        private string m_pyjm;
         private string m_wbjm;
         private string m_zjm;
         private string m_sfxmmc;
@@ -56,14 +56,10 @@ namespace SYVEBEX.Model.MZSFGL
             set { m_YFBH = value; }
             get { return m_YFBH; }
         }
-        /// <summary>
-        /// PYJM reads and writes the field m_ypjm; the property and field names differ in letter
-        /// order.
-        /// </summary>
         public string PYJM
         {
-            set { m_ypjm = value; }
-            get { return m_ypjm; }
+            set { m_pyjm = value; }
+            get { return m_pyjm; }
         }
         public string WBJM
         {

@@ -24,7 +24,7 @@ namespace SYVEBEX.Model.SKJBXX
         private DateTime m_cjrq;
         private String m_yljglx;
         private String m_sqyljgbh;
-        private String m_jgjg;
+        private String m_jgjb;
         private String m_qtbm;
         private String m_qtbmmm;
 
@@ -92,14 +92,10 @@ namespace SYVEBEX.Model.SKJBXX
             set { m_sqyljgbh = value; }
             get { return m_sqyljgbh; }
         }
-        /// <summary>
-        /// JGJB is backed by m_jgjg; the property and field names differ, so search for both when
-        /// renaming.
-        /// </summary>
         public string JGJB
         {
-            set { m_jgjg = value; }
-            get { return m_jgjg; }
+            set { m_jgjb = value; }
+            get { return m_jgjb; }
         }
         public string QTBM
         {
