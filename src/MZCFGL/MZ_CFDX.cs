@@ -411,9 +411,9 @@ namespace SYVEBEX.Model.MZCFGL
         /// <summary>
         /// setModCfSfLbJlbMbs
         /// </summary>
-        /// <param name="modCFSFXMJLBMB"></param>
+        /// <param name="modCFSFLBJLBMB"></param>
         /// <param name="index"></param>
-        public void addMZ_CFSFLBJLBMB(MZ_CFSFLBJLBMB modCFSFXMJLBMB, int index)
+        public void addMZ_CFSFLBJLBMB(MZ_CFSFLBJLBMB modCFSFLBJLBMB, int index)
         {
             List<MZ_CFSFLBJLBMB> list = new List<MZ_CFSFLBJLBMB>();
             if (index < _modMZ_CFSFLBJLBMBlists.Count)
@@ -422,12 +422,12 @@ namespace SYVEBEX.Model.MZCFGL
                 {
                     list.Add(_modMZ_CFSFLBJLBMBlists[index][i]);
                 }
-                list.Add(modCFSFXMJLBMB);
+                list.Add(modCFSFLBJLBMB);
                 _modMZ_CFSFLBJLBMBlists[index] = list.ToArray();
             }
             else 
             {
-                list.Add(modCFSFXMJLBMB);
+                list.Add(modCFSFLBJLBMB);
                 _modMZ_CFSFLBJLBMBlists.Add(list.ToArray());
             }
         }
