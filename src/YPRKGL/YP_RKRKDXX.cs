@@ -2,7 +2,7 @@ using System;
 namespace SYVEBEX.Model.YPRKGL
 {
     /// <summary>
-    /// Stock receipt header. The class name differs from the file name; callers use the class name.
+    /// Stock receipt header.
     /// </summary>
     public class YP_RKRKDXX
     {
